@@ -4,6 +4,6 @@ public static class MultimediaMessageHelper
 {
 	public static byte[] GetBytes(string sourceString)
 	{
-		return System.Text.UTF8Encoding.UTF8.GetBytes(sourceString);
+		return Encoding.UTF8.GetBytes(sourceString);
 	}
 }
