@@ -2,7 +2,7 @@ using System;
 
 namespace DrareRen.Skater
 {
-    [AttributeUsageAttribute(AttributeTargets.Class | AttributeTargets.Assembly)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly)]
     public class Skater_NET_Obfuscator_5152010124444 : Attribute
     {
         public string en;
